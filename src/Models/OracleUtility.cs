@@ -47,12 +47,12 @@ namespace TalriLin.Models
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 if (cmd != null)
                 {
                     cmd.Dispose();
                     conn.Close();
                 }
+                MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
         }
